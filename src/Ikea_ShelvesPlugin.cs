@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.IO;
@@ -6,8 +7,12 @@ using System.Reflection;
 
 namespace ZenteRo.Ikea_Shelves;
 
+[BepInPlugin("ZenteRo.Ikea_Shelves", "Ikea_Shelves", "1.0.0")]
 public partial class Ikea_ShelvesPlugin : BaseUnityPlugin
 {
+	internal new static ManualLogSource Logger;
+	private static readonly string BasePath;
+
 	private void Awake()
 	{
 		Logger = base.Logger;
@@ -17,7 +22,7 @@ public partial class Ikea_ShelvesPlugin : BaseUnityPlugin
 	private void LoadAssets()
 	{
 		// Patches are applied before the bundle is registered.
-		Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "ZenteRo.Ikea_Shelves");
+		new Harmony("ZenteRo.Ikea_Shelves").PatchAll(Assembly.GetExecutingAssembly());
 		OtherLoader.OtherLoader.RegisterDirectLoad(
 			BasePath,
 			"ZenteRo.Ikea_Shelves",
